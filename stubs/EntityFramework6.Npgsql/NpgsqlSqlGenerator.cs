@@ -1,6 +1,6 @@
 // Stand-in for the SQL generation of the EF6 provider for PostgreSQL, which no registry serves here:
 // writes PostgreSQL for the command trees that GeoEntities sends (queries that scan, filter, project, sort,
-// limit and count, comparing values of one type or cast to it; INSERT and UPDATE), with constants sent as parameters of the command.
+// limit, cast and count; INSERT and UPDATE), with constants sent as parameters of the command.
 // Any other tree or expression is refused with a NotSupportedException that names its kind.
 namespace EntityFramework6.Npgsql {
     using System;
@@ -63,29 +63,26 @@ namespace EntityFramework6.Npgsql {
                     DbLimitExpression limit = (DbLimitExpression)e;
                     return this.Select(limit.Argument) + " LIMIT " + this.Sql(limit.Limit);
                 case DbExpressionKind.GroupBy:
-                    DbGroupByExpression groupBy = (DbGroupByExpression)e;
-                    return this.GroupBy(groupBy);
+                    return this.GroupBy((DbGroupByExpression)e);
                 default:
                     throw new NotSupportedException(e.ExpressionKind.ToString());
             }
         }
 
         /// <summary>
-        /// The GROUP BY that Count sends: its keys, then COUNT as the integer that EF reads.
+        /// The GROUP BY that Count sends: no keys, and COUNT as the integer that EF reads.
         /// </summary>
         private string GroupBy(DbGroupByExpression e) {
             this._groupVariables[e.Input.GroupVariableName] = e.Input.VariableName;
-            List<string> columns = e.Keys.Select(k => this.Sql(k)).ToList();
-            foreach (DbAggregate aggregate in e.Aggregates) {
-                if (!(aggregate is DbFunctionAggregate function) || function.Function.Name != "Count" || aggregate.Arguments.Count != 1) {
-                    throw new NotSupportedException(aggregate.GetType().Name);
-                }
-                columns.Add("CAST(COUNT(" + this.Sql(aggregate.Arguments[0]) + ") AS integer)");
-            }
             RowType row = (RowType)((CollectionType)e.ResultType.EdmType).TypeUsage.EdmType;
-            return "SELECT " + string.Join(", ", columns.Select((c, i) => c + " AS " + Quote(row.Properties[i].Name)))
-                + " FROM " + this.FromItem(e.Input.Expression) + " AS " + Quote(e.Input.VariableName)
-                + (e.Keys.Count == 0 ? "" : " GROUP BY " + string.Join(", ", e.Keys.Select(k => this.Sql(k))));
+            List<string> columns = new List<string>();
+            foreach (DbAggregate aggregate in e.Aggregates) {
+                if (e.Keys.Count != 0 || !(aggregate is DbFunctionAggregate function) || function.Function.Name != "Count") {
+                    throw new NotSupportedException(e.ExpressionKind.ToString());
+                }
+                columns.Add("CAST(COUNT(" + this.Sql(aggregate.Arguments[0]) + ") AS integer) AS " + Quote(row.Properties[columns.Count].Name));
+            }
+            return "SELECT " + string.Join(", ", columns) + " FROM " + this.FromItem(e.Input.Expression) + " AS " + Quote(e.Input.VariableName);
         }
 
         private string From(DbExpressionBinding binding) {
