@@ -12,6 +12,13 @@ namespace EntityFramework6.Npgsql {
     using global::Npgsql;
 
     internal class NpgsqlSqlGenerator {
+        private static readonly Dictionary<DbExpressionKind, string> Operators = new Dictionary<DbExpressionKind, string> {
+            { DbExpressionKind.And, "AND" }, { DbExpressionKind.Or, "OR" },
+            { DbExpressionKind.Equals, "=" }, { DbExpressionKind.NotEquals, "<>" },
+            { DbExpressionKind.LessThan, "<" }, { DbExpressionKind.LessThanOrEquals, "<=" },
+            { DbExpressionKind.GreaterThan, ">" }, { DbExpressionKind.GreaterThanOrEquals, ">=" },
+        };
+
         private readonly NpgsqlCommand _command;
         private readonly DbProviderManifest _manifest;
         private readonly Dictionary<string, string> _groupVariables = new Dictionary<string, string>();
@@ -134,29 +141,13 @@ namespace EntityFramework6.Npgsql {
                     return "(" + this.Sql(((DbIsNullExpression)e).Argument) + " IS NULL)";
                 case DbExpressionKind.Not:
                     return "(NOT " + this.Sql(((DbNotExpression)e).Argument) + ")";
-                case DbExpressionKind.And:
-                    return this.Binary((DbBinaryExpression)e, "AND");
-                case DbExpressionKind.Or:
-                    return this.Binary((DbBinaryExpression)e, "OR");
-                case DbExpressionKind.Equals:
-                    return this.Binary((DbBinaryExpression)e, "=");
-                case DbExpressionKind.NotEquals:
-                    return this.Binary((DbBinaryExpression)e, "<>");
-                case DbExpressionKind.LessThan:
-                    return this.Binary((DbBinaryExpression)e, "<");
-                case DbExpressionKind.LessThanOrEquals:
-                    return this.Binary((DbBinaryExpression)e, "<=");
-                case DbExpressionKind.GreaterThan:
-                    return this.Binary((DbBinaryExpression)e, ">");
-                case DbExpressionKind.GreaterThanOrEquals:
-                    return this.Binary((DbBinaryExpression)e, ">=");
                 default:
-                    throw new NotSupportedException(e.ExpressionKind.ToString());
+                    if (!Operators.TryGetValue(e.ExpressionKind, out string op)) {
+                        throw new NotSupportedException(e.ExpressionKind.ToString());
+                    }
+                    DbBinaryExpression binary = (DbBinaryExpression)e;
+                    return "(" + this.Sql(binary.Left) + " " + op + " " + this.Sql(binary.Right) + ")";
             }
-        }
-
-        private string Binary(DbBinaryExpression e, string op) {
-            return "(" + this.Sql(e.Left) + " " + op + " " + this.Sql(e.Right) + ")";
         }
 
         private static string Column(DbSetClause clause) {
