@@ -10,7 +10,7 @@ namespace MsamVEdemo.Web.Tests {
     using Xunit;
 
     /// <summary>
-    /// The jobs of GeoEntities against the database that .ci/run prepares, each test with keys of its own.
+    /// GeoEntities as a caller uses it, against the database that .ci/run prepares, each test with keys of its own.
     /// </summary>
     public class GeoEntitiesTests {
         private static readonly int Key = Random.Shared.Next(1, 1000000) * 10;
